@@ -412,3 +412,122 @@ namespace WsLib.wsVisualizzazionePianoTerapeuticoAifa {
         System.Threading.Tasks.Task<WsLib.wsVisualizzazionePianoTerapeuticoAifa.visualizzazionePianoTerapeuticoAifaResponse> visualizzazionePianoTerapeuticoAifaAsync(WsLib.wsVisualizzazionePianoTerapeuticoAifa.visualizzazionePianoTerapeuticoAifaRequest request);
     }
 }
+
+namespace WsLib.wsRicevutaPdf730 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ricevutapdf.p730.sanita.sogei.it/", ConfigurationName="wsRicevutaPdf730.RicevutaPdf730")]
+    public interface RicevutaPdf730 {
+        
+        // CODEGEN: Generating message contract since the operation ricevutaPdf is neither RPC nor document wrapped.
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://ricevutapdf.p730.sanita.sogei.it/ricevutaPdf", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        WsLib.wsRicevutaPdf730.ricevutaPdfResponse ricevutaPdf(WsLib.wsRicevutaPdf730.ricevutaPdfRequest request);
+    }
+}
+
+namespace WsLib.wsFSEComunicazioneConsensi {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://comunicazioneconsensi.wsdl.fse.ini.finanze.it", ConfigurationName="wsFSEComunicazioneConsensi.comunicazioneConsensiPT")]
+    public interface comunicazioneConsensiPT {
+        
+        // CODEGEN: Generating message contract since the operation comunicazioneConsensi is neither RPC nor document wrapped.
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://comunicazioneconsensi.wsdl.fse.ini.finanze.it/ComunicazioneConsensi", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        WsLib.wsFSEComunicazioneConsensi.comunicazioneConsensiResponse comunicazioneConsensi(WsLib.wsFSEComunicazioneConsensi.comunicazioneConsensiRequest request);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://comunicazioneconsensi.wsdl.fse.ini.finanze.it/ComunicazioneConsensi", ReplyAction="*")]
+        System.Threading.Tasks.Task<WsLib.wsFSEComunicazioneConsensi.comunicazioneConsensiResponse> comunicazioneConsensiAsync(WsLib.wsFSEComunicazioneConsensi.comunicazioneConsensiRequest request);
+    }
+}
+
+namespace WsLib.wsFSEComunicazioneInformativa {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://comunicazioneinformativa.wsdl.fse.ini.finanze.it", ConfigurationName="wsFSEComunicazioneInformativa.comunicazioneInformativaPT")]
+    public interface comunicazioneInformativaPT {
+        
+        // CODEGEN: Generating message contract since the operation comunicazioneInformativa is neither RPC nor document wrapped.
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://comunicazioneinformativa.wsdl.fse.ini.finanze.it/ComunicazioneInformativa", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        WsLib.wsFSEComunicazioneInformativa.comunicazioneInformativaResponse comunicazioneInformativa(WsLib.wsFSEComunicazioneInformativa.comunicazioneInformativaRequest request);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://comunicazioneinformativa.wsdl.fse.ini.finanze.it/ComunicazioneInformativa", ReplyAction="*")]
+        System.Threading.Tasks.Task<WsLib.wsFSEComunicazioneInformativa.comunicazioneInformativaResponse> comunicazioneInformativaAsync(WsLib.wsFSEComunicazioneInformativa.comunicazioneInformativaRequest request);
+    }
+}
+
+namespace WsLib.wsFSEComunicazioneMetadati {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://comunicazionemetadati.wsdl.fse.ini.finanze.it", ConfigurationName="wsFSEComunicazioneMetadati.comunicazioneMetadatiPT")]
+    public interface comunicazioneMetadatiPT {
+        
+        // CODEGEN: Generating message contract since the operation comunicazioneMetadati is neither RPC nor document wrapped.
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://comunicazionemetadati.wsdl.fse.ini.finanze.it/ComunicazioneMetadati", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        WsLib.wsFSEComunicazioneMetadati.comunicazioneMetadatiResponse comunicazioneMetadati(WsLib.wsFSEComunicazioneMetadati.comunicazioneMetadatiRequest request);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://comunicazionemetadati.wsdl.fse.ini.finanze.it/ComunicazioneMetadati", ReplyAction="*")]
+        System.Threading.Tasks.Task<WsLib.wsFSEComunicazioneMetadati.comunicazioneMetadatiResponse> comunicazioneMetadatiAsync(WsLib.wsFSEComunicazioneMetadati.comunicazioneMetadatiRequest request);
+    }
+}
+
+namespace WsLib.wsFSECancellazioneMetadati {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://cancellazionemetadati.wsdl.fse.ini.finanze.it", ConfigurationName="wsFSECancellazioneMetadati.cancellazioneMetadatiPT")]
+    public interface cancellazioneMetadatiPT {
+        
+        // CODEGEN: Generating message contract since the operation cancellazioneMetadati is neither RPC nor document wrapped.
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://cancellazionemetadati.wsdl.fse.ini.finanze.it/CancellazioneMetadati", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        WsLib.wsFSECancellazioneMetadati.cancellazioneMetadatiResponse cancellazioneMetadati(WsLib.wsFSECancellazioneMetadati.cancellazioneMetadatiRequest request);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://cancellazionemetadati.wsdl.fse.ini.finanze.it/CancellazioneMetadati", ReplyAction="*")]
+        System.Threading.Tasks.Task<WsLib.wsFSECancellazioneMetadati.cancellazioneMetadatiResponse> cancellazioneMetadatiAsync(WsLib.wsFSECancellazioneMetadati.cancellazioneMetadatiRequest request);
+    }
+}
+
+namespace WsLib.wsGestorePassword {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://gestorepassword.wsdl.simoss.sanita.finanze.it", ConfigurationName="wsGestorePassword.GestorePassword")]
+    public interface GestorePassword {
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://gestorepassword.wsdl.simoss.sanita.finanze.it/cambiaPassword", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        WsLib.wsGestorePassword.cambiaPasswordResponse cambiaPassword(WsLib.wsGestorePassword.cambiaPasswordRequest request);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://gestorepassword.wsdl.simoss.sanita.finanze.it/cambiaPasswordScaduta", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        WsLib.wsGestorePassword.cambiaPasswordScadutaResponse cambiaPasswordScaduta(WsLib.wsGestorePassword.cambiaPasswordScadutaRequest request);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://gestorepassword.wsdl.simoss.sanita.finanze.it/ripristinaPassword", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        WsLib.wsGestorePassword.ripristinaPasswordResponse ripristinaPassword(WsLib.wsGestorePassword.ripristinaPasswordRequest request);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://gestorepassword.wsdl.simoss.sanita.finanze.it/verificaGiorniScadenza", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        WsLib.wsGestorePassword.verificaGiorniScadenzaResponse verificaGiorniScadenza(WsLib.wsGestorePassword.verificaGiorniScadenzaRequest request);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://gestorepassword.wsdl.simoss.sanita.finanze.it/recuperaDomande", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        WsLib.wsGestorePassword.recuperaDomandeResponse recuperaDomande(WsLib.wsGestorePassword.recuperaDomandeRequest request);
+    }
+}
