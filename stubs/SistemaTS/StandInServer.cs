@@ -53,7 +53,6 @@ namespace SistemaTS
                 object[] arguments = method.GetParameters().Select(p => (object)"").ToArray();
                 object client = method.Invoke(factory, arguments);
                 ServiceEndpoint clientEndpoint = (ServiceEndpoint)client.GetType().GetProperty("Endpoint").GetValue(client);
-                if (clientEndpoint.Contract.ContractType.IsAssignableFrom(typeof(SistemaTSService)))
                 endpoints[clientEndpoint.Contract.ContractType] = clientEndpoint.Address.Uri.AbsolutePath.TrimStart('/');
             }
             factory.Dispose();
@@ -82,11 +81,18 @@ namespace SistemaTS
         {
             if (args.Length < 3)
             {
-                Console.Error.WriteLine("usage: SistemaTS.exe <port> <user> <password>");
+                Console.Error.WriteLine("usage: SistemaTS.exe <port> <user> <password> [domanda1 risposta1 domanda2 risposta2]");
                 Environment.Exit(2);
             }
-            using (new StandInServer(int.Parse(args[0]), args[1], args[2]))
+            using (StandInServer server = new StandInServer(int.Parse(args[0]), args[1], args[2]))
             {
+                if (args.Length >= 7)
+                {
+                    server.Service.Domanda1 = args[3];
+                    server.Service.Risposta1 = args[4];
+                    server.Service.Domanda2 = args[5];
+                    server.Service.Risposta2 = args[6];
+                }
                 Console.WriteLine("Stand-in Sistema TS listening on https://localhost:" + args[0] + "/");
                 Thread.Sleep(Timeout.Infinite);
             }
