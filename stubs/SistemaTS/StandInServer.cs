@@ -36,8 +36,10 @@ namespace SistemaTS
             binding.MaxReceivedMessageSize = int.MaxValue;
             foreach (KeyValuePair<Type, string> endpoint in Endpoints())
             {
+                // Every endpoint listens on the root and is picked by its address and action: Mono's
+                // HTTP transport hands a request to the first endpoint of a shared folder.
                 Uri address = new Uri("https://localhost:" + port + "/" + endpoint.Value);
-                ServiceEndpoint added = host.AddServiceEndpoint(endpoint.Key, binding, address, new Uri(address, "./"));
+                ServiceEndpoint added = host.AddServiceEndpoint(endpoint.Key, binding, address, new Uri(address, "/"));
                 added.Behaviors.Add(new CredentialCheck(Service));
             }
             host.Open();
