@@ -32,7 +32,7 @@ namespace SistemaTS
 
         private static T[] Errore<T>(string nre, System.Func<string, string, T> make)
         {
-            return new[] { make(Ko, string.IsNullOrEmpty(nre) ? "NRE mancante" : "NRE " + nre + " non trovato") };
+            return new[] { make(Ko, NonTrovato("NRE", nre)) };
         }
 
         invioErogatoResponse invioErogatoPT.invioErogato(invioErogatoRequest request)
@@ -166,15 +166,15 @@ namespace SistemaTS
         {
             VisualizzaRicettaStoricoRichiesta r = request.VisualizzaRicettaStoricoRichiesta;
             VisualizzaRicettaStoricoRicevuta ricevuta = new VisualizzaRicettaStoricoRicevuta { nre = r.nre };
-            Erogato erogato;
+            Erogato erogato = null;
             dettaglioSinteticoStoricoNreType storico = null;
             if (r.nre != null && erogati.TryGetValue(r.nre, out erogato))
                 storico = erogato.Storico.FirstOrDefault(s => s.idStorico == r.idStorico);
             if (storico != null)
             {
-                ricevuta.codiceAss = erogati[r.nre].Richiesta.cfAssistito;
+                ricevuta.codiceAss = erogato.Richiesta.cfAssistito;
                 ricevuta.dataStorico = storico.dataStorico;
-                ricevuta.statoProcesso = erogati[r.nre].StatiStorico[int.Parse(storico.idStorico) - 1];
+                ricevuta.statoProcesso = erogato.StatiStorico[int.Parse(storico.idStorico) - 1];
                 ricevuta.codEsitoVisualizzaRicettaStorico = Ok;
             }
             else

@@ -18,8 +18,7 @@ namespace SistemaTS
     public partial class SistemaTSService : annullaErogatoDiffPT, ricettaDifferitaPT, reportErogatoMensilePT, annullaPrescrittoPT, invioPrescrittoPT,
         visualizzaPrescrittoPT, interrogaNreUtilizzatiPT, serviceAnagPT
     {
-        private readonly List<InvioSegnalazioneRichiesta> segnalazioni = new List<InvioSegnalazioneRichiesta>();
-        private readonly List<string> numeriSegnalazione = new List<string>();
+        private readonly Dictionary<string, InvioSegnalazioneRichiesta> segnalazioni = new Dictionary<string, InvioSegnalazioneRichiesta>();
         private readonly Dictionary<string, InvioErogatoDiffRichiesta> erogatiDiff = new Dictionary<string, InvioErogatoDiffRichiesta>();
         private readonly Dictionary<string, InvioPrescrittoRichiesta> prescritti = new Dictionary<string, InvioPrescrittoRichiesta>();
         private readonly List<KeyValuePair<string, string>> nreDati = new List<KeyValuePair<string, string>>();
@@ -55,8 +54,7 @@ namespace SistemaTS
             else
             {
                 ricevuta.numSegnalazioneAnomalia = NextNumber("SEG");
-                segnalazioni.Add(r);
-                numeriSegnalazione.Add(ricevuta.numSegnalazioneAnomalia);
+                segnalazioni[ricevuta.numSegnalazioneAnomalia] = r;
                 ricevuta.codEsitoSegnalazione = Ok;
             }
             return new ricevutaInvioSegnalazione(ricevuta);
@@ -66,9 +64,8 @@ namespace SistemaTS
         {
             RicercaSegnalazioniRichiesta r = request.RicercaSegnalazioniRichiesta;
             dettaglioSegnalazioneType[] trovate = segnalazioni
-                .Select((s, i) => new { s, numero = numeriSegnalazione[i] })
-                .Where(x => x.s.codiceSsaErogatore == r.codiceSsaErogatore && (string.IsNullOrEmpty(r.numSegnalazioneAnomalia) || x.numero == r.numSegnalazioneAnomalia))
-                .Select(x => new dettaglioSegnalazioneType { numSegnalazioneAnomalia = x.numero, dataInizio = x.s.dataDal, motivazione = x.s.codMotivazione, note = x.s.note })
+                .Where(x => x.Value.codiceSsaErogatore == r.codiceSsaErogatore && (string.IsNullOrEmpty(r.numSegnalazioneAnomalia) || x.Key == r.numSegnalazioneAnomalia))
+                .Select(x => new dettaglioSegnalazioneType { numSegnalazioneAnomalia = x.Key, dataInizio = x.Value.dataDal, motivazione = x.Value.codMotivazione, note = x.Value.note })
                 .ToArray();
             RicercaSegnalazioniRicevuta ricevuta = new RicercaSegnalazioniRicevuta { totaleSegnalazioni = trovate.Length.ToString(), ElencoSegnalazioni = trovate, codEsitoRicercaSegnalazioni = Ok };
             return new ricevutaRicercaSegnalazioni(ricevuta);
@@ -78,7 +75,7 @@ namespace SistemaTS
         {
             InvioErogatoDiffRichiesta r = request.InvioErogatoDiffRichiesta;
             InvioErogatoDiffRicevuta ricevuta = new InvioErogatoDiffRicevuta { nre = r.nre, dataRicezione = Now() };
-            if (string.IsNullOrEmpty(r.numSegnalazioneAnomalia) || !numeriSegnalazione.Contains(r.numSegnalazioneAnomalia))
+            if (string.IsNullOrEmpty(r.numSegnalazioneAnomalia) || !segnalazioni.ContainsKey(r.numSegnalazioneAnomalia))
             {
                 ricevuta.codEsitoInserimento = Ko;
                 ricevuta.ElencoErroriRicette = new[] { new WsLib.wsRicettaDifferita.erroreRicettaType { codEsito = Ko, esito = NonTrovato("numSegnalazioneAnomalia", r.numSegnalazioneAnomalia) } };

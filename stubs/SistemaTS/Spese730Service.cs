@@ -124,8 +124,8 @@ namespace SistemaTS
             interrogazionePuntualeRequest r = request.interrogazionePuntualeRequest;
             IdDocumentoFiscaleType id = r.idDocumentoFiscale ?? new IdDocumentoFiscaleType();
             string cf = r.Proprietario?.cfProprietario;
-            bool trovato = !string.IsNullOrEmpty(id.numDocumento) && invii730.Values.Any(i => i.CfProprietario == cf
-                && Encoding.UTF8.GetString(i.Documento).Contains(id.numDocumento) && Encoding.UTF8.GetString(i.Documento).Contains(id.pIva ?? ""));
+            bool trovato = !string.IsNullOrEmpty(id.numDocumento) && invii730.Values.Where(i => i.CfProprietario == cf)
+                .Select(i => Encoding.UTF8.GetString(i.Documento)).Any(testo => testo.Contains(id.numDocumento) && testo.Contains(id.pIva ?? ""));
             interrogazionePuntualeResponse risposta = new interrogazionePuntualeResponse();
             if (trovato)
             {
