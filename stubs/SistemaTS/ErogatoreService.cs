@@ -17,6 +17,7 @@ namespace SistemaTS
             public InvioErogatoRichiesta Richiesta;
             public string Stato;
             public string DataErogazione;
+            public string CodAutenticazione;
             public List<dettaglioSinteticoStoricoNreType> Storico = new List<dettaglioSinteticoStoricoNreType>();
             public List<string> StatiStorico = new List<string>();
         }
@@ -46,10 +47,10 @@ namespace SistemaTS
             }
             else
             {
-                Erogato erogato = new Erogato { Richiesta = r, DataErogazione = Now() };
+                Erogato erogato = new Erogato { Richiesta = r, DataErogazione = Now(), CodAutenticazione = NextNumber("AUT") };
                 AddStorico(erogato, "Erogata");
                 erogati[r.nre] = erogato;
-                ricevuta.codAutenticazione = NextNumber("AUT");
+                ricevuta.codAutenticazione = erogato.CodAutenticazione;
                 ricevuta.codEsitoInserimento = Ok;
             }
             return new invioErogatoResponse(ricevuta);
@@ -67,6 +68,8 @@ namespace SistemaTS
                 ricevuta.prescrizioneFruita = erogato.Richiesta.prescrizioneFruita;
                 ricevuta.ticket = erogato.Richiesta.ticket;
                 ricevuta.dataSpedizione = erogato.Richiesta.dataSpedizione;
+                ricevuta.codAutenticazioneErogatore = erogato.CodAutenticazione;
+                ricevuta.ElencoDettagliPrescrVisualErogato = Righe<dettaglioPrescrizioneVisualErogatoType>(erogato.Richiesta.ElencoDettagliPrescrInviiErogato);
                 ricevuta.codEsitoVisualizzazione = Ok;
             }
             else

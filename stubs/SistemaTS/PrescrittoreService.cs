@@ -2,6 +2,7 @@
 // dispensing report, the doctor's (prescrittore) operations and the service registry.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using WsLib.wsAnnullaErogatoDiff;
@@ -19,13 +20,43 @@ namespace SistemaTS
         visualizzaPrescrittoPT, interrogaNreUtilizzatiPT, serviceAnagPT
     {
         private readonly Dictionary<string, InvioSegnalazioneRichiesta> segnalazioni = new Dictionary<string, InvioSegnalazioneRichiesta>();
-        private readonly Dictionary<string, InvioErogatoDiffRichiesta> erogatiDiff = new Dictionary<string, InvioErogatoDiffRichiesta>();
-        private readonly Dictionary<string, InvioPrescrittoRichiesta> prescritti = new Dictionary<string, InvioPrescrittoRichiesta>();
-        private readonly List<KeyValuePair<string, string>> nreDati = new List<KeyValuePair<string, string>>();
+        private readonly Dictionary<string, Inviato<InvioErogatoDiffRichiesta>> erogatiDiff = new Dictionary<string, Inviato<InvioErogatoDiffRichiesta>>();
+        private readonly Dictionary<string, Inviato<InvioPrescrittoRichiesta>> prescritti = new Dictionary<string, Inviato<InvioPrescrittoRichiesta>>();
+        private readonly List<KeyValuePair<string, InvioPrescrittoRichiesta>> nreDati = new List<KeyValuePair<string, InvioPrescrittoRichiesta>>();
+
+        // What an invio was sent, with the authentication code it handed out.
+        private class Inviato<T>
+        {
+            public T Richiesta;
+            public string CodAutenticazione;
+        }
 
         private static string NonTrovato(string chiave, string valore)
         {
             return string.IsNullOrEmpty(valore) ? chiave + " mancante" : chiave + " " + valore + " non trovato";
+        }
+
+        private static DateTime? Giorno(string data)
+        {
+            DateTime giorno;
+            return DateTime.TryParse(data, CultureInfo.InvariantCulture, DateTimeStyles.None, out giorno) ? giorno.Date : (DateTime?)null;
+        }
+
+        // Whether a date sent falls in the period asked; an empty end leaves that side open.
+        private static bool NelPeriodo(string data, string dal, string al)
+        {
+            DateTime? giorno = Giorno(data);
+            return (string.IsNullOrEmpty(dal) || giorno >= Giorno(dal)) && (string.IsNullOrEmpty(al) || giorno <= Giorno(al));
+        }
+
+        private static bool NelMese(string data, string annoMese)
+        {
+            return Giorno(data)?.ToString("yyyyMM") == annoMese;
+        }
+
+        private static dettaglioSegnalazioneType Segnalazione(string numero, InvioSegnalazioneRichiesta segnalazione)
+        {
+            return new dettaglioSegnalazioneType { numSegnalazioneAnomalia = numero, dataInizio = segnalazione.dataDal, motivazione = segnalazione.codMotivazione, note = segnalazione.note };
         }
 
         annullaErogatoDiffResponse annullaErogatoDiffPT.annullaErogatoDiff(annullaErogatoDiffRequest request)
@@ -65,7 +96,7 @@ namespace SistemaTS
             RicercaSegnalazioniRichiesta r = request.RicercaSegnalazioniRichiesta;
             dettaglioSegnalazioneType[] trovate = segnalazioni
                 .Where(x => x.Value.codiceSsaErogatore == r.codiceSsaErogatore && (string.IsNullOrEmpty(r.numSegnalazioneAnomalia) || x.Key == r.numSegnalazioneAnomalia))
-                .Select(x => new dettaglioSegnalazioneType { numSegnalazioneAnomalia = x.Key, dataInizio = x.Value.dataDal, motivazione = x.Value.codMotivazione, note = x.Value.note })
+                .Select(x => Segnalazione(x.Key, x.Value))
                 .ToArray();
             RicercaSegnalazioniRicevuta ricevuta = new RicercaSegnalazioniRicevuta { totaleSegnalazioni = trovate.Length.ToString(), ElencoSegnalazioni = trovate, codEsitoRicercaSegnalazioni = Ok };
             return new ricevutaRicercaSegnalazioni(ricevuta);
@@ -84,7 +115,7 @@ namespace SistemaTS
             {
                 ricevuta.idRicetta = NextNumber("RD");
                 ricevuta.codAutenticazione = NextNumber("AUT");
-                erogatiDiff[ricevuta.idRicetta] = r;
+                erogatiDiff[ricevuta.idRicetta] = new Inviato<InvioErogatoDiffRichiesta> { Richiesta = r, CodAutenticazione = ricevuta.codAutenticazione };
                 ricevuta.codEsitoInserimento = Ok;
             }
             return new ricevutaInvioErogatoDiff(ricevuta);
@@ -93,8 +124,9 @@ namespace SistemaTS
         ricevutaRicercaErogatoDiff ricettaDifferitaPT.ricercaErogatoDiff(richiestaRicercaErogatoDiff request)
         {
             RicercaErogatoDiffRichiesta r = request.RicercaErogatoDiffRichiesta;
-            dettaglioSinteticoRicettaDiffType[] trovate = erogatiDiff
-                .Where(e => (string.IsNullOrEmpty(r.numSegnalazioneAnomalia) || e.Value.numSegnalazioneAnomalia == r.numSegnalazioneAnomalia)
+            dettaglioSinteticoRicettaDiffType[] trovate = erogatiDiff.Select(e => new KeyValuePair<string, InvioErogatoDiffRichiesta>(e.Key, e.Value.Richiesta))
+                .Where(e => e.Value.codiceSsaErogatore == r.codiceSsaErogatore && (string.IsNullOrEmpty(r.idRicetta) || e.Key == r.idRicetta)
+                    && (string.IsNullOrEmpty(r.numSegnalazioneAnomalia) || e.Value.numSegnalazioneAnomalia == r.numSegnalazioneAnomalia)
                     && (string.IsNullOrEmpty(r.nre) || e.Value.nre == r.nre) && (string.IsNullOrEmpty(r.cfAssistito) || e.Value.cfAssistito == r.cfAssistito))
                 .Select(e => new dettaglioSinteticoRicettaDiffType { idRicetta = e.Key, nre = e.Value.nre, dataErogazione = e.Value.dataSpedizione, numSegnalazioneAnomalia = e.Value.numSegnalazioneAnomalia })
                 .ToArray();
@@ -106,14 +138,18 @@ namespace SistemaTS
         {
             VisualizzaErogatoDiffRichiesta r = request.VisualizzaErogatoDiffRichiesta;
             VisualizzaErogatoDiffRicevuta ricevuta = new VisualizzaErogatoDiffRicevuta { idRicetta = r.idRicetta };
-            InvioErogatoDiffRichiesta erogato;
-            if (r.idRicetta != null && erogatiDiff.TryGetValue(r.idRicetta, out erogato))
+            Inviato<InvioErogatoDiffRichiesta> inviato;
+            if (r.idRicetta != null && erogatiDiff.TryGetValue(r.idRicetta, out inviato))
             {
+                InvioErogatoDiffRichiesta erogato = inviato.Richiesta;
                 ricevuta.nre = erogato.nre;
                 ricevuta.cfMedico1 = erogato.cfMedico1;
                 ricevuta.cfAssistito = erogato.cfAssistito;
                 ricevuta.dataSpedizione = erogato.dataSpedizione;
                 ricevuta.ticket = erogato.ticket;
+                ricevuta.codAutenticazione = inviato.CodAutenticazione;
+                ricevuta.ElencoDettagliPrescrVisRicDiffErogato = Righe<dettaglioPrescrizioneVisRicDiffErogatoType>(erogato.ElencoDettagliPrescrInviiDiffErogato);
+                ricevuta.DettaglioSegnalazione = new[] { Segnalazione(erogato.numSegnalazioneAnomalia, segnalazioni[erogato.numSegnalazioneAnomalia]) };
                 ricevuta.codEsitoVisualizzaRicettaDiff = Ok;
             }
             else
@@ -124,7 +160,7 @@ namespace SistemaTS
             return new ricevutaVisualizzaErogatoDiff(ricevuta);
         }
 
-        // The month's dispensing of the pharmacy as CSV: what invioErogato and invioErogatoDiff were sent.
+        // The month's dispensing of the pharmacy as CSV: what invioErogato and invioErogatoDiff were sent with a dataSpedizione in annoMese.
         reportErogatoMensileResponse reportErogatoMensilePT.reportErogatoMensile(reportErogatoMensileRequest request)
         {
             ReportErogatoMensileRichiesta r = request.ReportErogatoMensileRichiesta;
@@ -136,9 +172,9 @@ namespace SistemaTS
                 return new reportErogatoMensileResponse(ricevuta);
             }
             StringBuilder csv = new StringBuilder("regione;asl;ssa;annoMese;nre;cfAssistito\n");
-            foreach (WsLib.wsInvioErogato.InvioErogatoRichiesta e in erogati.Values.Select(e => e.Richiesta).Where(e => e.codiceSsaErogatore == r.codiceSsaErogatore))
+            foreach (WsLib.wsInvioErogato.InvioErogatoRichiesta e in erogati.Values.Select(e => e.Richiesta).Where(e => e.codiceSsaErogatore == r.codiceSsaErogatore && NelMese(e.dataSpedizione, r.annoMese)))
                 csv.Append(string.Join(";", r.codiceRegioneErogatore, r.codiceAslErogatore, r.codiceSsaErogatore, r.annoMese, e.nre, e.cfAssistito)).Append('\n');
-            foreach (InvioErogatoDiffRichiesta e in erogatiDiff.Values.Where(e => e.codiceSsaErogatore == r.codiceSsaErogatore))
+            foreach (InvioErogatoDiffRichiesta e in erogatiDiff.Values.Select(e => e.Richiesta).Where(e => e.codiceSsaErogatore == r.codiceSsaErogatore && NelMese(e.dataSpedizione, r.annoMese)))
                 csv.Append(string.Join(";", r.codiceRegioneErogatore, r.codiceAslErogatore, r.codiceSsaErogatore, r.annoMese, e.nre, e.cfAssistito)).Append('\n');
             ricevuta.report = Encoding.UTF8.GetBytes(csv.ToString());
             ricevuta.codEsitoReport = Ok;
@@ -158,8 +194,8 @@ namespace SistemaTS
             {
                 ricevuta.nre = string.IsNullOrEmpty(r.nre) ? NextNumber("NRE") : r.nre;
                 ricevuta.codAutenticazione = NextNumber("AUT");
-                prescritti[ricevuta.nre] = r;
-                nreDati.Add(new KeyValuePair<string, string>(r.cfMedico1, ricevuta.nre));
+                prescritti[ricevuta.nre] = new Inviato<InvioPrescrittoRichiesta> { Richiesta = r, CodAutenticazione = ricevuta.codAutenticazione };
+                nreDati.Add(new KeyValuePair<string, InvioPrescrittoRichiesta>(ricevuta.nre, r));
                 ricevuta.codEsitoInserimento = Ok;
             }
             return new invioPrescrittoResponse(ricevuta);
@@ -169,15 +205,18 @@ namespace SistemaTS
         {
             VisualizzaPrescrittoRichiesta r = request.VisualizzaPrescrittoRichiesta;
             VisualizzaPrescrittoRicevuta ricevuta = new VisualizzaPrescrittoRicevuta { nre = r.nre };
-            InvioPrescrittoRichiesta p;
-            if (r.nre != null && prescritti.TryGetValue(r.nre, out p) && p.cfMedico1 == r.cfMedico1)
+            Inviato<InvioPrescrittoRichiesta> inviato;
+            if (r.nre != null && prescritti.TryGetValue(r.nre, out inviato) && inviato.Richiesta.cfMedico1 == r.cfMedico1)
             {
+                InvioPrescrittoRichiesta p = inviato.Richiesta;
                 ricevuta.cfMedico1 = p.cfMedico1;
                 ricevuta.codiceAss = p.codiceAss;
                 ricevuta.cognNome = p.cognNome;
                 ricevuta.codDiagnosi = p.codDiagnosi;
                 ricevuta.dataCompilazione = p.dataCompilazione;
                 ricevuta.statoProcesso = "Prescritta";
+                ricevuta.codAutenticazione = inviato.CodAutenticazione;
+                ricevuta.ElencoDettagliPrescrizioni = Righe<WsLib.wsVisualizzaPrescritto.dettaglioPrescrizioneType>(p.ElencoDettagliPrescrizioni);
                 ricevuta.codEsitoVisualizzazione = Ok;
             }
             else
@@ -192,8 +231,8 @@ namespace SistemaTS
         {
             AnnullaPrescrittoRichiesta r = request.AnnullaPrescrittoRichiesta;
             AnnullaPrescrittoRicevuta ricevuta = new AnnullaPrescrittoRicevuta { nre = r.nre };
-            InvioPrescrittoRichiesta p;
-            if (r.nre != null && prescritti.TryGetValue(r.nre, out p) && p.cfMedico1 == r.cfMedico1)
+            Inviato<InvioPrescrittoRichiesta> p;
+            if (r.nre != null && prescritti.TryGetValue(r.nre, out p) && p.Richiesta.cfMedico1 == r.cfMedico1)
             {
                 prescritti.Remove(r.nre);
                 ricevuta.codEsitoAnnullamento = Ok;
@@ -211,7 +250,7 @@ namespace SistemaTS
             InterrogaNreUtilizzatiRichiesta r = request.InterrogaNreUtilizzatiRichiesta;
             InterrogaNreUtilizzatiRicevuta ricevuta = new InterrogaNreUtilizzatiRicevuta
             {
-                ElencoNre = nreDati.Where(n => n.Key == r.cfMedico).Select(n => n.Value).ToArray(),
+                ElencoNre = nreDati.Where(n => n.Value.cfMedico1 == r.cfMedico && NelPeriodo(n.Value.dataCompilazione, r.dataPeriodoDal, r.dataPeriodoAl)).Select(n => n.Key).ToArray(),
                 codEsitoInterrogazione = Ok
             };
             return new interrogaNreUtilizzatiResponse(ricevuta);

@@ -2,6 +2,8 @@
 // endpoint, with the account it was started with and what the operations were sent (kept in memory).
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 
 namespace SistemaTS
@@ -42,6 +44,18 @@ namespace SistemaTS
         private static string Now()
         {
             return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+        }
+
+        // The lines sent with an invio, copied field by field (same names) into the line type of a reply.
+        private static T[] Righe<T>(IEnumerable<object> inviate) where T : new()
+        {
+            return inviate?.Select(riga =>
+            {
+                T copia = new T();
+                foreach (PropertyInfo campo in riga.GetType().GetProperties())
+                    typeof(T).GetProperty(campo.Name)?.SetValue(copia, campo.GetValue(riga));
+                return copia;
+            }).ToArray();
         }
     }
 }

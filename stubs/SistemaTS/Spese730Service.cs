@@ -1,8 +1,12 @@
 // Stand-in for the Sistema TS servers (not the real service): the 730 health-expense operations.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Text;
+using System.Xml;
+using System.Xml.Linq;
 using WsLib.wsDettaglioErrori730;
 using WsLib.wsEsitoInvioDatiSpesa730;
 using WsLib.wsInterrogazionePuntuale730;
@@ -22,6 +26,8 @@ namespace SistemaTS
             public string NomeFile;
             public byte[] Documento;
             public DateTime Accoglienza;
+            public List<XElement> DocumentiSpesa = new List<XElement>();
+            public string Errore;
         }
 
         private readonly Dictionary<string, Invio730> invii730 = new Dictionary<string, Invio730>();
@@ -30,6 +36,39 @@ namespace SistemaTS
         {
             Invio730 invio;
             return protocollo != null && invii730.TryGetValue(protocollo, out invio) ? invio : null;
+        }
+
+        // A 730 file is a zip archive holding the XML file of the expenses: root precompilata, one documentoSpesa each.
+        private static void Leggi(Invio730 invio)
+        {
+            try
+            {
+                using (ZipArchive zip = new ZipArchive(new MemoryStream(invio.Documento), ZipArchiveMode.Read))
+                    foreach (ZipArchiveEntry voce in zip.Entries)
+                        using (Stream xml = voce.Open())
+                        {
+                            XElement radice = XDocument.Load(xml).Root;
+                            if (radice.Name.LocalName == "precompilata")
+                            {
+                                invio.DocumentiSpesa.AddRange(radice.Descendants().Where(e => e.Name.LocalName == "documentoSpesa"));
+                                return;
+                            }
+                        }
+                invio.Errore = "l'archivio non contiene il file XML delle spese (precompilata)";
+            }
+            catch (InvalidDataException)
+            {
+                invio.Errore = "il file non è un archivio zip leggibile";
+            }
+            catch (XmlException)
+            {
+                invio.Errore = "il file XML delle spese non è leggibile";
+            }
+        }
+
+        private static string Valore(XElement documentoSpesa, string campo)
+        {
+            return documentoSpesa.Descendants().FirstOrDefault(e => e.Name.LocalName == campo)?.Value;
         }
 
         private static string Descrizione(string protocollo, Invio730 invio)
@@ -48,6 +87,7 @@ namespace SistemaTS
                 return new inviaFileMtomResponse(ricevuta);
             }
             Invio730 invio = new Invio730 { CfProprietario = r.datiProprietario?.cfProprietario, NomeFile = r.nomeFileAllegato, Documento = r.documento, Accoglienza = DateTime.Now };
+            Leggi(invio);
             ricevuta.protocollo = NextNumber("");
             ricevuta.dataAccoglienza = invio.Accoglienza.ToString("yyyy-MM-dd HH:mm:ss");
             ricevuta.codiceEsito = Ok;
@@ -62,7 +102,8 @@ namespace SistemaTS
             Invio730 invio = Invio(r.protocollo);
             esitoInviiResponse risposta = new esitoInviiResponse { esitoChiamata = invio == null ? Ko : Ok };
             if (invio != null)
-                risposta.dettaglioEsito = new[] { new dettaglioEsitoType { protocollo = r.protocollo, dataInvio = invio.Accoglienza.ToString("yyyy-MM-dd"), stato = "Elaborato", descrizione = Descrizione(r.protocollo, invio) } };
+                risposta.dettaglioEsito = new[] { new dettaglioEsitoType { protocollo = r.protocollo, dataInvio = invio.Accoglienza.ToString("yyyy-MM-dd"), stato = invio.Errore == null ? "Elaborato" : "Scartato",
+                    descrizione = Descrizione(r.protocollo, invio) + (invio.Errore == null ? "" : ", scartato: " + invio.Errore) } };
             return new esitoInviiResponse1(risposta);
         }
 
@@ -78,9 +119,9 @@ namespace SistemaTS
             }
             else
             {
-                // The file was accepted whole: the errors CSV has its header and no rows.
+                // The errors CSV has its header, and a row for a file that was rejected.
                 risposta.esitoChiamata = Ok;
-                risposta.fileCSV = Encoding.UTF8.GetBytes("protocollo;nomeFile;errore\n# " + Descrizione(r.protocollo, invio) + ", nessun errore\n");
+                risposta.fileCSV = Encoding.UTF8.GetBytes("protocollo;nomeFile;errore\n" + (invio.Errore == null ? "" : string.Join(";", r.protocollo, invio.NomeFile, invio.Errore) + "\n"));
             }
             return new dettaglioErroriResponse1(risposta);
         }
@@ -118,14 +159,14 @@ namespace SistemaTS
             return new ReportMensileResponse1(risposta);
         }
 
-        // A document is found when a file the owner sent names its VAT number and number.
+        // A document is found when one documentoSpesa of a file the owner sent holds its VAT number and number.
         InterrogazionePuntualeResponse1 InterrogazionePuntuale730pPort.InterrogazionePuntuale(InterrogazionePuntualeRequest1 request)
         {
             interrogazionePuntualeRequest r = request.interrogazionePuntualeRequest;
             IdDocumentoFiscaleType id = r.idDocumentoFiscale ?? new IdDocumentoFiscaleType();
             string cf = r.Proprietario?.cfProprietario;
-            bool trovato = !string.IsNullOrEmpty(id.numDocumento) && invii730.Values.Where(i => i.CfProprietario == cf)
-                .Select(i => Encoding.UTF8.GetString(i.Documento)).Any(testo => testo.Contains(id.numDocumento) && testo.Contains(id.pIva ?? ""));
+            bool trovato = !string.IsNullOrEmpty(id.numDocumento) && invii730.Values.Where(i => i.CfProprietario == cf).SelectMany(i => i.DocumentiSpesa)
+                .Any(d => Valore(d, "pIva") == id.pIva && Valore(d, "numDocumento") == id.numDocumento);
             interrogazionePuntualeResponse risposta = new interrogazionePuntualeResponse();
             if (trovato)
             {

@@ -22,32 +22,39 @@ namespace WsLib.Tests
             factory = standIn.Factory();
         }
 
-        private string Eroga()
+        private InvioErogatoRicevuta Eroga()
         {
             string nre = "NRE" + Guid.NewGuid().ToString("N").Substring(0, 12);
-            InvioErogatoRicevuta ricevuta = factory.wsInvioErogatoClient(StandInFixture.User, StandInFixture.Password, "")
-                .invioErogato(new InvioErogatoRichiesta { nre = nre, cfAssistito = Cf, ticket = "2.50" });
+            InvioErogatoRicevuta ricevuta = factory.wsInvioErogatoClient(StandInFixture.User, StandInFixture.Password, "").invioErogato(new InvioErogatoRichiesta
+            {
+                nre = nre, cfAssistito = Cf, ticket = "2.50",
+                ElencoDettagliPrescrInviiErogato = new[] { new dettaglioPrescrizioneInvioErogatoType { codProdPrestErog = "012345678", quantitaErogata = "2" } }
+            });
             Assert.Equal(nre, ricevuta.nre);
             Assert.Equal("0000", ricevuta.codEsitoInserimento);
             Assert.NotNull(ricevuta.codAutenticazione);
-            return nre;
+            return ricevuta;
         }
 
         [Fact]
         public void InvioErogato_IsShownByVisualizzaErogato()
         {
-            string nre = Eroga();
+            InvioErogatoRicevuta inviato = Eroga();
             VisualizzaErogatoRicevuta ricevuta = factory.wsVisualizzaErogatoClient(StandInFixture.User, StandInFixture.Password, "")
-                .visualizzaErogato(new VisualizzaErogatoRichiesta { nre = nre });
+                .visualizzaErogato(new VisualizzaErogatoRichiesta { nre = inviato.nre });
             Assert.Equal("0000", ricevuta.codEsitoVisualizzazione);
             Assert.Equal(Cf, ricevuta.codiceAss);
             Assert.Equal("2.50", ricevuta.ticket);
+            Assert.Equal(inviato.codAutenticazione, ricevuta.codAutenticazioneErogatore);
+            dettaglioPrescrizioneVisualErogatoType riga = Assert.Single(ricevuta.ElencoDettagliPrescrVisualErogato);
+            Assert.Equal("012345678", riga.codProdPrestErog);
+            Assert.Equal("2", riga.quantitaErogata);
         }
 
         [Fact]
         public void SospendiAndAnnullaErogato_AreRecordedInTheHistory()
         {
-            string nre = Eroga();
+            string nre = Eroga().nre;
             Assert.Equal("0000", factory.wsSospendiErogatoClient(StandInFixture.User, StandInFixture.Password, "")
                 .sospendiErogato(new SospendiErogatoRichiesta { nre = nre }).codEsitoSospensione);
             Assert.Equal("0000", factory.wsAnnullaErogatoClient(StandInFixture.User, StandInFixture.Password, "")
@@ -64,7 +71,7 @@ namespace WsLib.Tests
         [Fact]
         public void ElencoRicette_ListsThePatientsDispensedPrescriptions()
         {
-            string nre = Eroga();
+            string nre = Eroga().nre;
             ElencoRicetteRicevuta elenco = factory.wsRicettaRicercaErogatoreClient(StandInFixture.User, StandInFixture.Password, "")
                 .elencoRicette(new ElencoRicetteRichiesta { cfAssistito = Cf });
             Assert.Contains(elenco.ElencoRicette, r => r.nre == nre);
