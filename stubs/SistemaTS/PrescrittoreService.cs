@@ -172,9 +172,9 @@ namespace SistemaTS
                 return new reportErogatoMensileResponse(ricevuta);
             }
             StringBuilder csv = new StringBuilder("regione;asl;ssa;annoMese;nre;cfAssistito\n");
-            foreach (WsLib.wsInvioErogato.InvioErogatoRichiesta e in erogati.Values.Select(e => e.Richiesta).Where(e => e.codiceSsaErogatore == r.codiceSsaErogatore && NelMese(e.dataSpedizione, r.annoMese)))
-                csv.Append(string.Join(";", r.codiceRegioneErogatore, r.codiceAslErogatore, r.codiceSsaErogatore, r.annoMese, e.nre, e.cfAssistito)).Append('\n');
-            foreach (InvioErogatoDiffRichiesta e in erogatiDiff.Values.Select(e => e.Richiesta).Where(e => e.codiceSsaErogatore == r.codiceSsaErogatore && NelMese(e.dataSpedizione, r.annoMese)))
+            var inviati = erogati.Values.Select(e => new { e.Richiesta.codiceSsaErogatore, e.Richiesta.dataSpedizione, e.Richiesta.nre, e.Richiesta.cfAssistito })
+                .Concat(erogatiDiff.Values.Select(e => new { e.Richiesta.codiceSsaErogatore, e.Richiesta.dataSpedizione, e.Richiesta.nre, e.Richiesta.cfAssistito }));
+            foreach (var e in inviati.Where(e => e.codiceSsaErogatore == r.codiceSsaErogatore && NelMese(e.dataSpedizione, r.annoMese)))
                 csv.Append(string.Join(";", r.codiceRegioneErogatore, r.codiceAslErogatore, r.codiceSsaErogatore, r.annoMese, e.nre, e.cfAssistito)).Append('\n');
             ricevuta.report = Encoding.UTF8.GetBytes(csv.ToString());
             ricevuta.codEsitoReport = Ok;
