@@ -499,9 +499,9 @@ namespace WsLib
                 // native calls below use to reopen the same key container.
                 var key = (System.Security.Cryptography.RSACryptoServiceProvider)clientCertificate.PrivateKey;
                 IntPtr providerHandle = IntPtr.Zero;
-                // The PIN is sent as ASCII bytes. Any non-ASCII character becomes '?' and will not
-                // match the card PIN.
-                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS);
+                // The PIN is sent as ASCII bytes with a terminating zero, as the provider reads it
+                // as a C string. Any non-ASCII character becomes '?' and will not match the card PIN.
+                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS + "\0");
 
                 // A certificate without an accessible private key cannot authenticate TLS, so no
                 // client is returned.
@@ -593,7 +593,7 @@ namespace WsLib
 
                 var key = (System.Security.Cryptography.RSACryptoServiceProvider)clientCertificate.PrivateKey;
                 IntPtr providerHandle = IntPtr.Zero;
-                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS);
+                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS + "\0");
 
                 if (clientCertificate.PrivateKey == null)
                 {
@@ -667,7 +667,7 @@ namespace WsLib
 
                 var key = (System.Security.Cryptography.RSACryptoServiceProvider)clientCertificate.PrivateKey;
                 IntPtr providerHandle = IntPtr.Zero;
-                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS);
+                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS + "\0");
 
                 if (clientCertificate.PrivateKey == null)
                 {
@@ -737,7 +737,7 @@ namespace WsLib
 
                 var key = (System.Security.Cryptography.RSACryptoServiceProvider)clientCertificate.PrivateKey;
                 IntPtr providerHandle = IntPtr.Zero;
-                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS);
+                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS + "\0");
 
                 if (clientCertificate.PrivateKey == null)
                 {
@@ -806,7 +806,7 @@ namespace WsLib
 
                 var key = (System.Security.Cryptography.RSACryptoServiceProvider)clientCertificate.PrivateKey;
                 IntPtr providerHandle = IntPtr.Zero;
-                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS);
+                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS + "\0");
 
                 if (clientCertificate.PrivateKey == null)
                 {
@@ -877,7 +877,7 @@ namespace WsLib
 
                 var key = (System.Security.Cryptography.RSACryptoServiceProvider)clientCertificate.PrivateKey;
                 IntPtr providerHandle = IntPtr.Zero;
-                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS);
+                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS + "\0");
 
                 if (clientCertificate.PrivateKey == null)
                 {
@@ -947,7 +947,7 @@ namespace WsLib
 
                 var key = (System.Security.Cryptography.RSACryptoServiceProvider)clientCertificate.PrivateKey;
                 IntPtr providerHandle = IntPtr.Zero;
-                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS);
+                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS + "\0");
 
                 if (clientCertificate.PrivateKey == null)
                 {
@@ -1018,7 +1018,7 @@ namespace WsLib
 
                 var key = (System.Security.Cryptography.RSACryptoServiceProvider)clientCertificate.PrivateKey;
                 IntPtr providerHandle = IntPtr.Zero;
-                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS);
+                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS + "\0");
 
                 if (clientCertificate.PrivateKey == null)
                 {
@@ -1089,7 +1089,7 @@ namespace WsLib
 
                 var key = (System.Security.Cryptography.RSACryptoServiceProvider)clientCertificate.PrivateKey;
                 IntPtr providerHandle = IntPtr.Zero;
-                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS);
+                byte[] pinBuffer = Encoding.ASCII.GetBytes(FSEPinCNS + "\0");
 
                 if (clientCertificate.PrivateKey == null)
                 {
