@@ -7,7 +7,7 @@ using Xunit;
 
 namespace WsLib.Tests
 {
-    // The AIFA therapy-plan jobs.
+    // The AIFA therapy-plan services.
     public class AifaTests : IClassFixture<StandInFixture>
     {
         private const string U = StandInFixture.User, P = StandInFixture.Password;

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace WsLib.Tests
 {
-    // The pharmacy (erogatore) jobs, through the factory against the stand-in.
+    // The pharmacy (erogatore) services, through the factory against the stand-in.
     public class ErogatoreTests : IClassFixture<StandInFixture>
     {
         private const string Cf = "RSSMRA80A01H501U";

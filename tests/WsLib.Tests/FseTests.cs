@@ -16,7 +16,7 @@ using Xunit;
 
 namespace WsLib.Tests
 {
-    // The FSE jobs on the basic-authentication branch (empty serial and PIN), and the smart-card
+    // The FSE services on the basic-authentication branch (empty serial and PIN), and the smart-card
     // branch rules that need no card.
     public class FseTests : IClassFixture<StandInFixture>
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace WsLib.Tests
 {
-    // Deferred dispensing, the monthly report, the doctor's jobs and the service registry.
+    // Deferred dispensing, the monthly report, the doctor's services and the service registry.
     public class PrescrittoreTests : IClassFixture<StandInFixture>
     {
         private const string U = StandInFixture.User, P = StandInFixture.Password;

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace WsLib.Tests
 {
-    // The 730 health-expense jobs.
+    // The 730 health-expense services.
     public class Spese730Tests : IClassFixture<StandInFixture>
     {
         private const string U = StandInFixture.User, P = StandInFixture.Password, Cf = "PRPR0000000000A";
